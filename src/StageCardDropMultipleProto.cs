@@ -1,0 +1,48 @@
+#pragma warning disable CS1591, CS0612, CS3021
+#region Designer generated code
+
+using pb = global::ProtoBuf;
+namespace myth
+{
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StageCardDropMultipleProto")]
+public partial class StageCardDropMultipleProto : pb::IExtensible
+{
+  private int _multiple;
+  private long _startTime;
+  private long _endTime;
+  /// <summary>
+  /// All three fields are required and always written, zero included.
+  /// </summary>
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"multiple", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public int multiple
+  {
+    get { return _multiple; }
+    set { _multiple = value; }
+  }
+  /// <summary>
+  /// TwosComplement is a plain varint: any negative value costs ten bytes, while 1000 needs two.
+  /// </summary>
+  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public long startTime
+  {
+    get { return _startTime; }
+    set { _startTime = value; }
+  }
+  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  public long endTime
+  {
+    get { return _endTime; }
+    set { _endTime = value; }
+  }
+
+  /// <summary>
+  /// Keeps unknown fields across a round trip.
+  /// </summary>
+  private pb::IExtension extensionObject;
+  pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+    => pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+}
+
+#endregion
+#pragma warning restore CS1591, CS0612, CS3021
