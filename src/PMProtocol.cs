@@ -839,6 +839,51 @@ namespace myth
     }
     
     /// <summary>
+    /// EnterGameCharProto carries these five sub-messages, but nothing here reads their fields, so
+    /// they declare none: whatever a peer sends inside them is kept in extensionObject and written
+    /// back unchanged.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StageStateProto")]
+    public class StageStateProto : global::ProtoBuf.IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SandboxProto")]
+    public class SandboxProto : global::ProtoBuf.IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"QuestsProto")]
+    public class QuestsProto : global::ProtoBuf.IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ContSignProto")]
+    public class ContSignProto : global::ProtoBuf.IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"VipProto")]
+    public class VipProto : global::ProtoBuf.IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+    /// <summary>
     /// All three day fields are required and always written, even when 0.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MonthlyCardProto")]
